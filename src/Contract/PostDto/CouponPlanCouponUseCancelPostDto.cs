@@ -1,0 +1,10 @@
+namespace JALNOREL.Mall.Contract.PostDto
+{
+    /// <summary>
+    /// Body for cancelling the use of the coupon CouponInfoId.
+    /// </summary>
+    public class CouponPlanCouponUseCancelPostDto
+    {
+        public int CouponInfoId { get; set; }
+    }
+}

@@ -1,0 +1,10 @@
+namespace JALNOREL.Mall.Contract.PostDto
+{
+    /// <summary>
+    /// Body for binding receiver Id.
+    /// </summary>
+    public class CustomerCommissionReceiverBindReceiverPostDto
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,32 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace JALNOREL.Mall.Contract.QueryDto;
+
+/// <summary>
+/// Bank payment-result query. Every credential and the merchant order id must be present, and the
+/// order id may be at most 32 characters.
+/// </summary>
+public class PolypayResultQuerySearchDto{
+    
+    [Required(ErrorMessage = "招商银行商户号不能为空")]
+    public string MerId { get; set; }
+    
+    [Required(ErrorMessage = "招商银行收银员不能为空")]
+    public string MerUserid { get; set; }
+    
+    [Required(ErrorMessage = "招商银行商户APPID不能为空")]
+    public string PolypayAppId { get; set; }
+    
+    [Required(ErrorMessage = "招商银行商户APPSECRET不能为空")]
+    public string PolypayAppSecret { get; set; }
+    
+    [Required(ErrorMessage = "商户订单号不能为空")]
+    [MaxLength(32, ErrorMessage = "商户订单号不能超过32个字符")]
+    public string OrderId { get; set; }
+    /// <summary>
+    /// The limit is 1024, but the message says 32 characters.
+    /// </summary>
+    [MaxLength(1024, ErrorMessage = "商户退款订单号不能超过32个字符")]
+    public string? QueryOptions { get; set; }
+
+}
