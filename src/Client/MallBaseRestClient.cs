@@ -1,7 +1,6 @@
 using JALNOREL.Mall.Client;
 using JALNOREL.Mall.Contract.QueryDto;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Helpers;
 using JALNOREL.Utility.Security;
 using Spring.Http.Client;
 using Spring.Http.Converters.Json;

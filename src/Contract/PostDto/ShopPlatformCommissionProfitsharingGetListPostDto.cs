@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using Microsoft.AspNetCore.Mvc;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Mvc.Domain;
 
 namespace JALNOREL.Mall.Contract.PostDto
 {

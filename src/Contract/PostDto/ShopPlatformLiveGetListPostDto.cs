@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using Microsoft.AspNetCore.Mvc;
 using JALNOREL.Utility.Domain;
-using JALNOREL.Utility.Mvc.Domain;
 
 namespace JALNOREL.Mall.Contract.PostDto
 {

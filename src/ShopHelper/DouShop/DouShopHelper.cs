@@ -36,8 +36,9 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             public override void WriteJson(JsonWriter writer, object value, Newtonsoft.Json.JsonSerializer serializer)
             {
                 // Sorting is per object and applies recursively, because nested JObjects are
-                // serialized through the same converter.
-                var sortedProps = (value as JObject).Properties().OrderBy(i => i.Name).ToList();
+                // serialized through the same converter. Null members (dictionary entries keep
+                // theirs through the first pass) are dropped here.
+                var sortedProps = (value as JObject).Properties().Where(i => i.Value.Type != JTokenType.Null).OrderBy(i => i.Name).ToList();
 
                 writer.WriteStartObject();
                 foreach (var p in sortedProps)
@@ -899,8 +900,8 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
         public static string Marshal(object o)
         {
             // Round-trips through JSON so any input (dictionary or object) becomes a JObject tree
-            // that the two converters below can rewrite; nulls are dropped on the first pass, so a
-            // null entry never reaches the signed text.
+            // that the two converters below can rewrite; null members are dropped on the first pass
+            // and null dictionary entries by JObjectConverter, so neither reaches the signed text.
             var j = Newtonsoft.Json.JsonConvert.DeserializeObject(Newtonsoft.Json.JsonConvert.SerializeObject(o, new Newtonsoft.Json.JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }));
             var settings = new Newtonsoft.Json.JsonSerializerSettings();
             settings.Converters = new List<JsonConverter>() { new JObjectConverter(), new JValueConverter() };

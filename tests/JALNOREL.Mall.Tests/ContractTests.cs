@@ -1,0 +1,19 @@
+using JALNOREL.Mall.Contract;
+using JALNOREL.Mall.Contract.PostDto;
+using Xunit;
+
+namespace JALNOREL.Mall.Tests
+{
+    public class ContractTests
+    {
+        [Fact]
+        public void CompanyTypeText_IsTheEnumsDescription()
+        {
+            var dto = new DouShopLogisticsPostDto { CompanyType = CompanyTypeDto.DirectSalesWithNetwork };
+
+            Assert.Equal("直营带网点", dto.CompanyTypeText);
+            // No member for the default 0: the number itself, not a failure.
+            Assert.Equal("0", new DouShopLogisticsPostDto().CompanyTypeText);
+        }
+    }
+}
