@@ -13,14 +13,14 @@ namespace JALNOREL.Mall.Client.Clients
     public class DouShopLogisticsClient : MallBaseRestClient
     {
         /// <summary>
-        /// The base client builds request paths from this exact string, including every character
-        /// in it.
+        /// The base client builds request paths from this name, so it must match the controller
+        /// name on the mall service.
         /// </summary>
         protected override string Controller
         {
             get
             {
-                return " DouShopLogistics";
+                return "DouShopLogistics";
             }
         }
 

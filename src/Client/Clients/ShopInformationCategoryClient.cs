@@ -30,7 +30,7 @@ namespace JALNOREL.Mall.Client.Clients
         public ResultTDto<ShopInformationCategoryDto> Get(int id)
         {
             // Spring.Rest expands the {id} placeholder in the URI template from the id argument.
-            return HttpClient.GetForObject<ResultTDto<ShopInformationCategoryDto>>(Method("GetList?id={id}"),id);
+            return HttpClient.GetForObject<ResultTDto<ShopInformationCategoryDto>>(Method("Get?id={id}"),id);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace JALNOREL.Mall.Client.Clients
         public ResultTDto<ShopInformationDto> Get(int id)
         {
             // The id argument fills the {id} placeholder of the URI template.
-            return HttpClient.GetForObject<ResultTDto<ShopInformationDto>>(Method("GetList?id={id}"), id);
+            return HttpClient.GetForObject<ResultTDto<ShopInformationDto>>(Method("Get?id={id}"), id);
         }
     }
 }
