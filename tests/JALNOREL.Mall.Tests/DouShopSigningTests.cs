@@ -17,7 +17,7 @@ namespace JALNOREL.Mall.Tests
         }
 
         [Fact]
-        public void Marshal_SortsKeysAtEveryLevel_DropsNulls_WritesWholeFloatsAsIntegers()
+        public void Marshal_SortsKeysAtEveryLevelAndInArrays_DropsNulls_WritesWholeFloatsAsIntegers()
         {
             var text = DouShopHelper.Marshal(new Dictionary<string, object>
             {
@@ -25,9 +25,10 @@ namespace JALNOREL.Mall.Tests
                 { "name", null },
                 { "price", 12.5 },
                 { "cond", new { z = "x", a = 1, n = (string)null } },
+                { "skus", new object[] { new Dictionary<string, object> { { "z", null }, { "stock", 2.0 }, { "code", "A" } } } },
             });
 
-            Assert.Equal("{\"cond\":{\"a\":1,\"z\":\"x\"},\"price\":12.5,\"size\":5}", text);
+            Assert.Equal("{\"cond\":{\"a\":1,\"z\":\"x\"},\"price\":12.5,\"size\":5,\"skus\":[{\"code\":\"A\",\"stock\":2}]}", text);
         }
 
         private class LogisticsBody

@@ -13,7 +13,7 @@ namespace JALNOREL.Mall.Tests
 
         public StandInServer Server { get; } = StandInServer.Start($"--MallKey={MallKey}", $"--DouShop:AppKey={AppKey}", $"--DouShop:AppSecret={AppSecret}");
 
-        public void Dispose()
+        public virtual void Dispose()
         {
             Server.App.StopAsync().GetAwaiter().GetResult();
         }

@@ -14,6 +14,11 @@ namespace JALNOREL.Mall.ShopHelper.BaiduShop
         private static readonly ILog log = LogManager.GetLogger(MethodBase.GetCurrentMethod().DeclaringType);//获取异常输出
 
         /// <summary>
+        /// Base address of the Baidu API, with its trailing slash.
+        /// </summary>
+        public static string BaseAddress { get; set; } = "https://api.baidu.com/";
+
+        /// <summary>
         /// 物流中心发货
         /// </summary>
         /// <param name="headerDic"></param>
@@ -25,7 +30,7 @@ namespace JALNOREL.Mall.ShopHelper.BaiduShop
 
             // Base and path are joined by plain concatenation, so the base must keep its trailing
             // slash and the path must not start with one.
-            String url = "https://api.baidu.com/", path = "json/sms/service/TradeBizService/deliverOrder";
+            String url = BaseAddress, path = "json/sms/service/TradeBizService/deliverOrder";
 
             // The request body is a JSON object with exactly two members, header and body, taken
             // from the two dictionaries as given; nothing here adds auth or a sign.

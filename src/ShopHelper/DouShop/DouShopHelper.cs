@@ -35,6 +35,18 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
         {
             public override void WriteJson(JsonWriter writer, object value, Newtonsoft.Json.JsonSerializer serializer)
             {
+                // Array items go back through the serializer too, so objects and numbers inside
+                // arrays get the same treatment.
+                if (value is JArray array)
+                {
+                    writer.WriteStartArray();
+                    foreach (var item in array)
+                    {
+                        serializer.Serialize(writer, item);
+                    }
+                    writer.WriteEndArray();
+                    return;
+                }
                 // Sorting is per object and applies recursively, because nested JObjects are
                 // serialized through the same converter. Null members (dictionary entries keep
                 // theirs through the first pass) are dropped here.
@@ -54,7 +66,7 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             }
             public override bool CanConvert(Type objectType)
             {
-                return objectType == typeof(JObject);
+                return objectType == typeof(JObject) || objectType == typeof(JArray);
             }
         }
 
