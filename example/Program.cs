@@ -36,4 +36,4 @@ Console.WriteLine($"DouShop categories: code={categories.code} {string.Join(", "
 BaiduShopHelper.BaseAddress = standIn.TrimEnd('/') + "/";
 var delivery = BaiduShopHelper.LogisticsAdd(new Dictionary<string, object> { { "userName", "shop" } },
     new Dictionary<string, object> { { "data", new[] { new { orderId = "B1001", trackingNumber = "ZT1001" } } } });
-Console.WriteLine($"Baidu delivery: succ={delivery.header.succ} desc={delivery.header.desc} data={delivery.body.data.ToString().ReplaceLineEndings("")}");
+Console.WriteLine($"Baidu delivery: succ={delivery.header.succ} desc={delivery.header.desc} data={Newtonsoft.Json.JsonConvert.SerializeObject(delivery.body.data)}");
