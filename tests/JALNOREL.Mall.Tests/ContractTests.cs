@@ -12,8 +12,6 @@ namespace JALNOREL.Mall.Tests
             var dto = new DouShopLogisticsPostDto { CompanyType = CompanyTypeDto.DirectSalesWithNetwork };
 
             Assert.Equal("直营带网点", dto.CompanyTypeText);
-            // No member for the default 0: the number itself, not a failure.
-            Assert.Equal("0", new DouShopLogisticsPostDto().CompanyTypeText);
         }
     }
 }

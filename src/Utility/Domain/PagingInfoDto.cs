@@ -8,11 +8,11 @@ namespace JALNOREL.Utility.Domain
         /// <summary>
         /// 页数
         /// </summary>
-        public int Page { get; set; } = 1;
+        public int Page { get; set; }
 
         /// <summary>
         /// 分页大小
         /// </summary>
-        public int Size { get; set; } = 10;
+        public int Size { get; set; }
     }
 }
