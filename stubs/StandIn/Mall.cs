@@ -1,5 +1,6 @@
 // Mall service part of the stand-in server: checks the Basic key, keeps each controller's items in
-// memory for AddOrUpdate, Get and GetList, and answers any other action with a plain success.
+// memory for AddOrUpdate, Get and the list actions (GetList and the search lists), and answers any
+// other action with a plain success.
 using System.Text;
 using Newtonsoft.Json.Linq;
 
