@@ -1,6 +1,7 @@
 // DouShop open platform part of the stand-in server: method a.b at /a/b, signed with HMAC-SHA256 by
 // the configured app secret; token.create issues access tokens, which every other method needs, and
-// other methods answer the data registered for them in DouShopData, else an empty object.
+// other methods answer the data registered for them in DouShopData (from doushop-data.json), else an
+// empty object.
 using System.Collections.Concurrent;
 using System.Security.Cryptography;
 using System.Text;

@@ -1,6 +1,7 @@
 // Stand-in web server of the three outside servers the library calls: the Mall service, the DouShop
 // open platform and the Baidu delivery API. It checks and answers only what the library's calls
-// need; it is none of those servers. Started by Program.cs, or in-process by the tests.
+// need; it is none of those servers. Started by Program.cs, or in-process by the tests; either way
+// it loads the data it answers from mall-data.json and doushop-data.json beside it.
 using System.Collections.Concurrent;
 using Newtonsoft.Json.Linq;
 
@@ -14,6 +15,13 @@ namespace StandIn
         {
             var builder = WebApplication.CreateBuilder(new WebApplicationOptions { Args = args, ContentRootPath = AppContext.BaseDirectory });
             App = builder.Build();
+            foreach (var (file, data) in new[] { ("mall-data.json", MallData), ("doushop-data.json", DouShopData) })
+            {
+                foreach (var entry in JObject.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, file))).Properties())
+                {
+                    data[entry.Name] = entry.Value.ToString(Newtonsoft.Json.Formatting.None);
+                }
+            }
             App.Map("/{**path}", async (HttpContext context) =>
             {
                 var body = await new StreamReader(context.Request.Body).ReadToEndAsync();

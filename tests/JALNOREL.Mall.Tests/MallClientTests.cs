@@ -648,6 +648,28 @@ namespace JALNOREL.Mall.Tests
             Assert.InRange(watch.Elapsed.TotalSeconds, 0.9, 10);
             silent.Stop();
         }
+
+        [Fact]
+        public void Delete_RemovesTheSavedItem_AndGetFindsItNoMore()
+        {
+            var client = Client<ShopProductSKUClientService>();
+            var kept = client.AddOrUpdate(new ShopProductSKUPostDto { SKUName = "250g" }).Data;
+            var id = client.AddOrUpdate(new ShopProductSKUPostDto { SKUName = "500g" }).Data;
+
+            var deleted = client.Delete(id);
+            Assert.True(deleted.Success);
+            Assert.Equal(1, deleted.Data);
+            Assert.False(client.Get(id).Success);
+            Assert.True(client.Get(kept).Success);
+        }
+
+        [Fact]
+        public void BoolAndIntActions_ReadTheRepliesTheStandInLoads()
+        {
+            Assert.True(Client<CouponPlanClientService>().CouponUse(new CouponPlanCouponUsePostDto { CouponInfoId = 1 }).Data);
+            Sent("POST CouponPlan/CouponUse", "\"CouponInfoId\":1");
+            Assert.Equal(2, Client<CouponInfoClientService>().GetCouponInfoUnusedCount(new WeAppQueryDto { OpenId = "o-1" }).Data);
+        }
         #endregion
     }
 }
