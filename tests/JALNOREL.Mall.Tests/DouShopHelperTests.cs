@@ -31,13 +31,16 @@ namespace JALNOREL.Mall.Tests
         }
 
         /// <summary>
-        /// The requests made for one platform method, and the parameter text each carried.
+        /// The requests made for one platform method.
         /// </summary>
         private List<RecordedRequest> Sent(string method)
         {
             return standIn.Requests.Where(r => r.Path == "/" + method.Replace('.', '/')).ToList();
         }
 
+        /// <summary>
+        /// The parameter text a request carried: a POST's body, else its param_json query value.
+        /// </summary>
         private static string Param(RecordedRequest request)
         {
             return request.Method == "POST" ? request.Body : HttpUtility.ParseQueryString(request.Query)["param_json"];
