@@ -126,12 +126,14 @@ namespace JALNOREL.Mall.Tests
         [Fact]
         public void Products_AddEditReadListAndChange()
         {
-            standIn.DouShopData["product.addV2"] = "{\"product_id\":3601,\"sku\":[{\"sku_id\":11}]}";
+            standIn.DouShopData["product.addV2"] = "{\"product_id\":3601,\"sku\":[{\"sku_id\":11,\"spec_detail_id3\":1762345678901}]}";
             standIn.DouShopData["product.detail"] = "{\"product_id\":3601,\"product_id_str\":\"3601\"}";
             standIn.DouShopData["product.listV2"] = "{\"data\":[{\"product_id\":3601},{\"product_id\":3602}],\"total\":\"42\"}";
             var product = new Dictionary<string, object> { { "name", "绿茶" }, { "product_id", 3601L }, { "price", 5.0 }, { "note", null } };
 
-            Assert.Equal(11, DouShopHelper.DouShopProductAdd(AppKey, AppSecret, shopId, product, redis).data.sku[0].sku_id);
+            var added = DouShopHelper.DouShopProductAdd(AppKey, AppSecret, shopId, product, redis).data.sku[0];
+            Assert.Equal(11, added.sku_id);
+            Assert.Equal(1762345678901, added.spec_detail_id3);
             Assert.Equal("{\"name\":\"绿茶\",\"price\":5,\"product_id\":3601}", Sent("product.addV2").Single().Body);
             Assert.Equal(10000, DouShopHelper.DouShopProductEdit(AppKey, AppSecret, shopId, product, redis).code);
             Assert.Equal("3601", DouShopHelper.GetDouShopProduct(AppKey, AppSecret, shopId, product, redis).data.product_id_str);
@@ -166,13 +168,18 @@ namespace JALNOREL.Mall.Tests
         public void Orders_ListDetailDecryptAndDesensitize()
         {
             standIn.DouShopData["order.searchList"] = "{\"page\":0,\"total\":1,\"shop_order_list\":[{\"order_id\":\"O1\"}]}";
-            standIn.DouShopData["order.orderDetail"] = "{\"shop_order_detail\":{\"order_id\":\"O1\",\"order_status\":2}}";
+            standIn.DouShopData["order.orderDetail"] = "{\"shop_order_detail\":{\"order_id\":\"O1\",\"order_status\":2,\"mask_post_addr\":{\"city\":{\"id\":\"320100\",\"name\":\"南京市\"}},"
+                + "\"sku_order_list\":[{\"after_sale_info\":{\"after_sale_status\":6,\"after_sale_type\":1,\"refund_status\":3}}]}}";
             standIn.DouShopData["order.batchDecrypt"] = "{\"decrypt_infos\":[{\"auth_id\":\"O1\",\"decrypt_text\":\"13800000000\"}]}";
             standIn.DouShopData["order.batchSensitive"] = "{\"decrypt_infos\":[{\"auth_id\":\"O1\",\"decrypt_text\":\"138****0000\"}]}";
             var order = new Dictionary<string, object> { { "shop_order_id", "O1" } };
 
             Assert.Equal("O1", DouShopHelper.GetOrderList(AppKey, AppSecret, shopId, new Dictionary<string, object> { { "page", 0 } }, redis).data.shop_order_list[0].order_id);
-            Assert.Equal(2, DouShopHelper.GetOrderDetail(AppKey, AppSecret, shopId, order, redis).data.shop_order_detail.order_status);
+            var detail = DouShopHelper.GetOrderDetail(AppKey, AppSecret, shopId, order, redis).data.shop_order_detail;
+            Assert.Equal(2, detail.order_status);
+            Assert.Equal(("320100", "南京市"), (detail.mask_post_addr.city.id, detail.mask_post_addr.city.name));
+            var afterSale = detail.sku_order_list[0].after_sale_info;
+            Assert.Equal((6, 1, 3), (afterSale.after_sale_status, afterSale.after_sale_type, afterSale.refund_status));
             Assert.Equal("{\"shop_order_id\":\"O1\"}", Sent("order.orderDetail").Single().Body);
             Assert.Equal("13800000000", DouShopHelper.OrderBatchDecrypt(AppKey, AppSecret, shopId, order, redis).data.decrypt_infos[0].decrypt_text);
             Assert.Equal("138****0000", DouShopHelper.OrderBatchSensitive(AppKey, AppSecret, shopId, order, redis).data.decrypt_infos[0].decrypt_text);

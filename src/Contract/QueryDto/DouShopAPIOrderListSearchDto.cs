@@ -29,9 +29,9 @@ public class DouShopAPIOrderListSearchDto
     [Range(0, int.MaxValue, ErrorMessage = "页码从0页开始")]
     public int CurrentPage { get; set; }
     /// <summary>
-    /// Accepts 1 to 99 items per page.
+    /// Accepts 1 to 100 items per page.
     /// </summary>
-    [Range(1, 99, ErrorMessage = "单页大小限制100以内")]
+    [Range(1, 100, ErrorMessage = "单页大小限制100以内")]
     public int PageSize { get; set; }
 
     /// <summary>

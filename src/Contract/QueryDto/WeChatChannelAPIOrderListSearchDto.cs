@@ -19,8 +19,8 @@ public class WeChatChannelAPIOrderListSearchDto
     public int OrderStatus { get; set; }
 
     /// <summary>
-    /// Range(1, 99) accepts at most 99, although the message says "within 100".
+    /// Accepts 1 to 100 items per page, as the message says.
     /// </summary>
-    [Range(1, 99, ErrorMessage = "单页大小限制100以内")]
+    [Range(1, 100, ErrorMessage = "单页大小限制100以内")]
     public int PageSize { get; set; }
 }

@@ -72,7 +72,7 @@ namespace JALNOREL.Mall.ShopHelper.DouShop.DouShopDto
             /// <summary>
             /// 规格3 名称ID
             /// </summary>
-            public int spec_detail_id3 { get; set; }
+            public long spec_detail_id3 { get; set; }
         }
     }
 
