@@ -95,7 +95,7 @@ namespace JALNOREL.Mall.Client.Clients
         /// <returns></returns>
         public ResultTDto<List<DouShopOrder>> GetDouShopOrderList(DouShopAPIOrderListSearchDto pars)
         {
-            // Unlike the other calls, this one passes 9999 as a second argument to Method.
+            // The second argument of Method is a timeout in seconds; the order list may take long.
             return HttpClient.PostForObject<ResultTDto<List<DouShopOrder>>>(Method(nameof(GetDouShopOrderList), 9999), pars);
         }
 

@@ -88,7 +88,7 @@ namespace JALNOREL.Mall.Client.Clients
         {
             // The product and its attributes are sent in one body, so both are published in a
             // single request.
-            return HttpClient.PostForObject<ResultTDto<DouShopProductDto>>(Method($"{nameof(AddWithAttrs)}"), pars);
+            return HttpClient.PostForObject<ResultTDto<DouShopProductDto>>(Method(nameof(AddWithAttrs)), pars);
         }
 
         /// <summary>
@@ -98,7 +98,7 @@ namespace JALNOREL.Mall.Client.Clients
         {
             // This uses the same DTO as AddWithAttrs but calls the repair endpoint and returns
             // only a bool.
-            return HttpClient.PostForObject<ResultTDto<bool>>(Method($"{nameof(RepairAttrs)}"), pars);
+            return HttpClient.PostForObject<ResultTDto<bool>>(Method(nameof(RepairAttrs)), pars);
         }
 
         /// <summary>
@@ -109,7 +109,7 @@ namespace JALNOREL.Mall.Client.Clients
         public ResultTDto<bool> DouShopProductStatusSync()
         {
             // This sends a POST with no body, and the service refreshes every product's status.
-            return HttpClient.PostForObject<ResultTDto<bool>>(Method($"{nameof(DouShopProductStatusSync)}"), null);
+            return HttpClient.PostForObject<ResultTDto<bool>>(Method(nameof(DouShopProductStatusSync)), null);
         }
 
         /// <summary>
@@ -120,7 +120,7 @@ namespace JALNOREL.Mall.Client.Clients
         public ResultTDto<bool> DouShopAllProductSyncToLocal(DouShopProductDouShopAllProductSyncToLocalPostDto pars)
         {
             // This syncs all products, scoped by the POST body.
-            return HttpClient.PostForObject<ResultTDto<bool>>(Method($"{nameof(DouShopAllProductSyncToLocal)}"), pars);
+            return HttpClient.PostForObject<ResultTDto<bool>>(Method(nameof(DouShopAllProductSyncToLocal)), pars);
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace JALNOREL.Mall.Client.Clients
         public ResultTDto<bool> DouShopProductSyncToLocal(DouShopProductDouShopProductSyncToLocalPostDto pars)
         {
             // This syncs a single product, selected through the body.
-            return HttpClient.PostForObject<ResultTDto<bool>>(Method($"{nameof(DouShopProductSyncToLocal)}"), pars);
+            return HttpClient.PostForObject<ResultTDto<bool>>(Method(nameof(DouShopProductSyncToLocal)), pars);
         }
     }
 }

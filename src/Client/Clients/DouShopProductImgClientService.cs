@@ -41,7 +41,7 @@ namespace JALNOREL.Mall.Client.Clients
         public PagedList<DouShopProductImgDto> GetList(DouShopProductImgSearchDto searchDto)
         {
             // The search DTO travels in the POST body.
-            return HttpClient.PostForObject<PagedList<DouShopProductImgDto>>(Method($"{nameof(GetList)}"), searchDto);
+            return HttpClient.PostForObject<PagedList<DouShopProductImgDto>>(Method(nameof(GetList)), searchDto);
         }
 
         /// <summary>

@@ -20,7 +20,7 @@ namespace JALNOREL.Mall.Client.Clients
         /// productCategoryId defaults to null and comes last in the template, so callers that omit
         /// it send an empty category value.
         /// </summary>
-        public PagedList<ShopProductInfoDto> GetList(string keyword, GeneralStatusDto? status, GeneralBooleanDto? hot, int shopPlatformId, int page, int size, int? productCategoryId = default(int? ))
+        public PagedList<ShopProductInfoDto> GetList(string keyword, GeneralStatusDto? status, GeneralBooleanDto? hot, int shopPlatformId, int page, int size, int? productCategoryId = null)
         {
             // Seven arguments fill the seven placeholders by position; status and hot are enums
             // rendered through the template.
