@@ -13,7 +13,7 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
         {
             // Consumers must ask the factory for this exact name; a different string returns a
             // client with no base address.
-            services.AddHttpClient("DouShopAPIHttpClient", configClient =>
+            services.AddHttpClient(DouShopHelper.HttpClientNameDouShopAPI, configClient =>
             {
                 configClient.BaseAddress = new Uri("https://openapi-fxg.jinritemai.com", UriKind.Absolute);
             });

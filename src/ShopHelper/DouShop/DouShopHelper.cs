@@ -128,7 +128,7 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
                 var method = "token.create";
                 // Seconds-based timestamp; the same value must be used both for signing and for
                 // the request.
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 // token.create
                 var content = Marshal(new Dictionary<string, object> {
                     { "code", "" },
@@ -136,9 +136,9 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
                     { "shop_id", shopId },
                 });
                 // 计算签名
-                var signToken = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
+                var signToken = Sign(appKey, appSecret, method, timestamp, content);
 
-                var rebackData = FetchToken(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, signToken, HttpMethod.Get);
+                var rebackData = FetchToken(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, signToken, HttpMethod.Get);
                 var reBack = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopAccessTokenResult>>(rebackData);
                 // 10000 is the success code checked by every call in this class; anything else
                 // throws with the sub-code when present.
@@ -199,15 +199,15 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
                 {
 
                     var method = "brand.list";
-                    var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                    var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                     var content = Marshal(new Dictionary<string, object>
                     {
                         { "category_id", cId },
                     });
 
                     // 计算签名
-                    var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                    var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                    var sign = Sign(appKey, appSecret, method, timestamp, content);
+                    var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                     returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopBrand>>(rebackData);
                     if (returnResult.code == 10000)
                     {
@@ -239,15 +239,15 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "shop.getShopCategory";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(new Dictionary<string, object>
                 {
                     { "cid", cId },
                 });
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchGet(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchGet(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<List<DouShopCategory>>>(rebackData);
                 if (returnResult.code == 10000)
                 {
@@ -277,15 +277,15 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "product.qualificationConfig";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(new Dictionary<string, object>
                 {
                     { "category_id", cId },
                 });
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchGet(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchGet(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<List<DouShopQualificationConfig>>>(rebackData);
                 if (returnResult.code == 10000)
                 {
@@ -313,7 +313,7 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "freightTemplate.list";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 // Only the first page of up to 100 templates is requested; more templates than
                 // that are not returned.
                 var content = Marshal(new Dictionary<string, object>
@@ -324,8 +324,8 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
                 });
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchGet(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchGet(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopFreightTemplateList>>(rebackData);
                 if (returnResult.code == 10000)
                 {
@@ -362,16 +362,16 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
                 if (!string.IsNullOrEmpty(accessToken))
                 {
                     var method = "product.getCatePropertyV2";
-                    var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                    var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                     var content = Marshal(new Dictionary<string, object>
                     {
                         { "category_leaf_id", category_leaf_id },
                     });
 
                     // 计算签名
-                    var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
+                    var sign = Sign(appKey, appSecret, method, timestamp, content);
                     var httpClient = ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI);
-                    var rebackData = FetchGet(httpClient, $"{appKey}", method, timespan, content, accessToken, sign);
+                    var rebackData = FetchGet(httpClient, appKey, method, timestamp, content, accessToken, sign);
                     // If the first response fails to parse, the same request is sent once more
                     // with the same timestamp and signature; a second parse failure propagates.
                     try
@@ -380,7 +380,7 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
                     }
                     catch
                     {
-                        rebackData = FetchGet(httpClient, $"{appKey}", method, timespan, content, accessToken, sign);
+                        rebackData = FetchGet(httpClient, appKey, method, timestamp, content, accessToken, sign);
                         returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopProductCateProperty>>(rebackData);
                     }
 
@@ -409,12 +409,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "product.addV2";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopProductAddResult>>(rebackData);
             }
             return returnResult;
@@ -431,12 +431,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "product.editV2";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<object>>(rebackData);
             }
             return returnResult;
@@ -452,12 +452,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "material.batchUploadImageSync";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopUploadImageData>>(rebackData);
             }
             return returnResult;
@@ -474,12 +474,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "material.queryMaterialDetail";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopMaterialDetail>>(rebackData);
             }
             return returnResult;
@@ -496,12 +496,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "product.detail";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopProductDetail>>(rebackData);
             }
             return returnResult;
@@ -521,12 +521,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "product.listV2";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 var reader = JObject.Parse(rebackData);
                 // Reads the raw JSON rather than the DTO, so a missing data or total field throws
                 // here.
@@ -556,12 +556,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "product.setOnline";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<object>>(rebackData);
             }
             return returnResult;
@@ -577,12 +577,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "product.setOffline";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<object>>(rebackData);
             }
             return returnResult;
@@ -598,12 +598,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "sku.syncStockBatch";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<object>>(rebackData);
             }
             return returnResult;
@@ -619,12 +619,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "product.del";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<object>>(rebackData);
             }
             return returnResult;
@@ -641,12 +641,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "order.searchList";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopOrderListResult>>(rebackData);
             }
             return returnResult;
@@ -662,12 +662,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "order.orderDetail";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopOrderDetailResult>>(rebackData);
             }
             return returnResult;
@@ -683,12 +683,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "order.batchDecrypt";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopOrderDecryptInfo>>(rebackData);
             }
             return returnResult;
@@ -704,12 +704,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "order.batchSensitive";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopOrderSensitiveInfo>>(rebackData);
             }
             return returnResult;
@@ -725,12 +725,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "order.logisticsAdd";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<object>>(rebackData);
             }
             return returnResult;
@@ -746,13 +746,13 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "order.logisticsCompanyList";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 // This call takes no parameters, so the empty object is signed and sent as is.
                 var content = "{}";
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<List<DouShopLogisticsCompanyInfo>>>(rebackData);
             }
             return returnResult;
@@ -772,14 +772,14 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "logistics.newCreateOrder";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = ToJson(paramObj);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
                 // The full request body is logged at debug level.
                 logger.Debug($"请求报文： {content}");
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopLogisticsNewCreateOrderResult>>(rebackData);
             }
             return returnResult;
@@ -795,12 +795,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "logistics.cancelOrder";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopLogisticsCancelOrderResult>>(rebackData);
             }
             return returnResult;
@@ -816,12 +816,12 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
             if (!string.IsNullOrEmpty(accessToken))
             {
                 var method = "logistics.listShopNetsite";
-                var timespan = DateTimeOffset.Now.ToUnixTimeSeconds();
+                var timestamp = DateTimeOffset.Now.ToUnixTimeSeconds();
                 var content = Marshal(paramDic);
 
                 // 计算签名
-                var sign = Sign($"{appKey}", $"{appSecret}", method, timespan, content);
-                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), $"{appKey}", method, timespan, content, accessToken, sign);
+                var sign = Sign(appKey, appSecret, method, timestamp, content);
+                var rebackData = FetchPost(ServiceLocator.CreateHttpClient(HttpClientNameDouShopAPI), appKey, method, timestamp, content, accessToken, sign);
                 returnResult = Newtonsoft.Json.JsonConvert.DeserializeObject<DouShopGeneralReturnDto<DouShopLogisticsNetsite>>(rebackData);
             }
             return returnResult;
@@ -1084,16 +1084,16 @@ namespace JALNOREL.Mall.ShopHelper.DouShop
                     }
                 }
 
-                var propertyInfoes = type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy);
-                for (int i = 0; i < propertyInfoes.Length; i++)
+                var propertyInfos = type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy);
+                for (int i = 0; i < propertyInfos.Length; i++)
                 {
-                    if (!propertyInfoes[i].CanRead || propertyInfoes[i].IsDefined(typeof(System.Runtime.Serialization.IgnoreDataMemberAttribute), true))
+                    if (!propertyInfos[i].CanRead || propertyInfos[i].IsDefined(typeof(System.Runtime.Serialization.IgnoreDataMemberAttribute), true))
                         continue;
 
-                    object value = propertyInfoes[i].GetValue(item, null);
+                    object value = propertyInfos[i].GetValue(item, null);
                     if (value != null)
                     {
-                        keyValuePairs.Add(new KeyValuePair { Key = GetMemberName(propertyInfoes[i]), Value = value });
+                        keyValuePairs.Add(new KeyValuePair { Key = GetMemberName(propertyInfos[i]), Value = value });
                     }
                 }
 
