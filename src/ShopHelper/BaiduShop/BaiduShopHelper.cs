@@ -40,8 +40,8 @@ namespace JALNOREL.Mall.ShopHelper.BaiduShop
 
             // The dictionaries are serialized as they are, so their keys become the JSON member
             // names sent to the service.
-            dynamic jsonStr = Newtonsoft.Json.JsonConvert.SerializeObject(jsonObj);
-            dynamic jsonStrResult = JALNOREL.Utility.Network.HttpHelper.HttpPost(url + path, jsonStr, "application/json");
+            string jsonStr = Newtonsoft.Json.JsonConvert.SerializeObject(jsonObj);
+            string jsonStrResult = JALNOREL.Utility.Network.HttpHelper.HttpPost(url + path, jsonStr, "application/json");
 
             // If the reply is empty, this yields null and the caller gets null; members the DTO
             // lacks are ignored.
