@@ -8,7 +8,7 @@ namespace JALNOREL.Mall.ShopHelper.WechatChannel
         /// <summary>
         /// 商品信息
         /// </summary>
-        public WeChatChannelProduct_Infos1[] product_infos { get; set; }
+        public WeChatChannelOrder_Product_Infos[] product_infos { get; set; }
 
         /// <summary>
         /// 支付信息

@@ -3,7 +3,7 @@ namespace JALNOREL.Mall.ShopHelper.WechatChannel
     /// <summary>
     /// Order goods line. Prices are in fen as decimals, so 1999 means 19.99 yuan.
     /// </summary>
-    public class WeChatChannelProduct_Infos1
+    public class WeChatChannelOrder_Product_Infos
     {
         /// <summary>
         /// 商品id
